@@ -2,7 +2,6 @@ using System.Dynamic;
 using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.FileIO;
 using System.Windows.Forms;
 
 namespace WindowsApplication1

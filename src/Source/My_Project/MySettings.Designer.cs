@@ -43,4 +43,16 @@ namespace WindowsApplication1.My
 		}
 		private static MySettings defaultInstance = ((MySettings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings())));
 	}
+
+	internal static class MySettingsProperty
+	{
+		[System.ComponentModel.Design.HelpKeywordAttribute("My.Settings")]
+		internal static MySettings Settings
+		{
+			get
+			{
+				return MySettings.Default;
+			}
+		}
+	}
 }
