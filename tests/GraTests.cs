@@ -76,8 +76,9 @@ namespace WindowsApplication1.Tests
 			((Button)form.Controls["Button16"]).PerformClick();
 
 			PełnaPlansza(form);
-			Assert.NotEqual(przed, Plansza(form));
-			int[] pola = Plansza(form).Select(t => t == "" ? 16 : int.Parse(t)).ToArray();
+			string[] po = Plansza(form);
+			Assert.NotEqual(przed, po);
+			int[] pola = po.Select(t => t == "" ? 16 : int.Parse(t)).ToArray();
 			int inwersje = 0;
 			for (int i = 0; i < 16; i++)
 				for (int j = i + 1; j < 16; j++)

@@ -1,6 +1,6 @@
 namespace WindowsApplication1.My
 {
-	internal partial class MyApplication : Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase
+	internal class MyApplication : Microsoft.VisualBasic.ApplicationServices.WindowsFormsApplicationBase
 	{
 		[System.STAThread]
 		internal static void Main(string[] Args)
