@@ -24,7 +24,7 @@ namespace WindowsApplication1
 		}
 		private void Buttons_Click(object sender, EventArgs e)
 		{
-			Gra.Przesuń((int)(((Button)sender).TabIndex));
+			Gra.Przesuń(((Button)sender).TabIndex);
 			Przepisz(Panel);
 		}
 		
