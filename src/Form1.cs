@@ -48,7 +48,7 @@ namespace WindowsApplication1
 
 		private void init()
 		{
-			for (int i = 1, loopTo = 15; i <= loopTo; i++)
+			for (int i = 1; i <= 15; i++)
 				tablica[i] = Conversion.Str(i);
 			tablica[0] = "";
 		}

@@ -19,7 +19,7 @@ namespace WindowsApplication1
 			}
 			public static void Przesuń(int Index)
 			{
-				int kol; int wrs = Index / 4; kol = Index % 4;
+				int wrs = Index / 4, kol = Index % 4;
 
 				zamiana(wrs, kol, ref wrs_0, ref kol_0);
 			}
